@@ -924,3 +924,959 @@ namespace ConsumerServiceSchedule {
         }
     }
 }
+namespace ConsumerServiceSchedule {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0", ConfigurationName="ConsumerServiceSchedule.IConsumerServiceSchedule")]
+    public interface IConsumerServiceSchedule {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:lanromex/Consumer/ServiceSchedule/v1.0/RetrieveSchedule", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        RetrieveScheduleResponse RetrieveSchedule(RetrieveScheduleRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:lanromex/Consumer/ServiceSchedule/v1.0/RetrieveSchedule", ReplyAction="*")]
+        System.Threading.Tasks.Task<RetrieveScheduleResponse> RetrieveScheduleAsync(RetrieveScheduleRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:lanromex/Consumer/ServiceSchedule/v1.0/ReportVehicleAssistance", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute()]
+        ReportVehicleAssistanceResponse ReportVehicleAssistance(ReportVehicleAssistanceRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="urn:lanromex/Consumer/ServiceSchedule/v1.0/ReportVehicleAssistance", ReplyAction="*")]
+        System.Threading.Tasks.Task<ReportVehicleAssistanceResponse> ReportVehicleAssistanceAsync(ReportVehicleAssistanceRequest request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RetrieveScheduleRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:lanromex/star/security/v1.0")]
+        public LanromexDealerIdentity LanromexDealerIdentity;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0", Order=0)]
+        public RetrieveScheduleRequestType RetrieveSchedule;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class RetrieveScheduleResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="RetrieveScheduleResponse", Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0", Order=0)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Schedule", IsNullable=false)]
+        public ScheduleType[] RetrieveScheduleResponse1;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ReportVehicleAssistanceRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="urn:lanromex/star/security/v1.0")]
+        public LanromexDealerIdentity LanromexDealerIdentity;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0", Order=0)]
+        public ReportVehicleAssistanceRequestType ReportVehicleAssistance;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class ReportVehicleAssistanceResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ReportVehicleAssistanceResponse", Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0", Order=0)]
+        public ReportVehicleAssistanceResponseType ReportVehicleAssistanceResponse1;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class RetrieveScheduleRequestType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private DealerType dealerField;
+        
+        private SchedulingCategoryType schedulingCategoryField;
+        
+        private bool schedulingCategoryFieldSpecified;
+        
+        private System.DateTime schedulingFromField;
+        
+        private bool schedulingFromFieldSpecified;
+        
+        private System.DateTime schedulingToField;
+        
+        private bool schedulingToFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DealerType Dealer {
+            get { return this.dealerField; }
+            set { this.dealerField = value; this.RaisePropertyChanged("Dealer"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public SchedulingCategoryType SchedulingCategory {
+            get { return this.schedulingCategoryField; }
+            set { this.schedulingCategoryField = value; this.RaisePropertyChanged("SchedulingCategory"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SchedulingCategorySpecified {
+            get { return this.schedulingCategoryFieldSpecified; }
+            set { this.schedulingCategoryFieldSpecified = value; this.RaisePropertyChanged("SchedulingCategorySpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime SchedulingFrom {
+            get { return this.schedulingFromField; }
+            set { this.schedulingFromField = value; this.RaisePropertyChanged("SchedulingFrom"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SchedulingFromSpecified {
+            get { return this.schedulingFromFieldSpecified; }
+            set { this.schedulingFromFieldSpecified = value; this.RaisePropertyChanged("SchedulingFromSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public System.DateTime SchedulingTo {
+            get { return this.schedulingToField; }
+            set { this.schedulingToField = value; this.RaisePropertyChanged("SchedulingTo"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SchedulingToSpecified {
+            get { return this.schedulingToFieldSpecified; }
+            set { this.schedulingToFieldSpecified = value; this.RaisePropertyChanged("SchedulingToSpecified"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class ReportVehicleAssistanceRequestType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private ServiceScheduleType serviceScheduleField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceScheduleType ServiceSchedule {
+            get { return this.serviceScheduleField; }
+            set { this.serviceScheduleField = value; this.RaisePropertyChanged("ServiceSchedule"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class ReportVehicleAssistanceResponseType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool successfulField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool Successful {
+            get { return this.successfulField; }
+            set { this.successfulField = value; this.RaisePropertyChanged("Successful"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class ServiceScheduleType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private AttendanceStatusType[] attendanceStatusField;
+        
+        private ScheduleDetailType[] scheduleDetailField;
+        
+        private ServiceOrderType[] serviceOrderField;
+        
+        private ServicePartType[] servicePartField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("AttendanceStatus", Order=0)]
+        public AttendanceStatusType[] AttendanceStatus {
+            get { return this.attendanceStatusField; }
+            set { this.attendanceStatusField = value; this.RaisePropertyChanged("AttendanceStatus"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ScheduleDetail", Order=1)]
+        public ScheduleDetailType[] ScheduleDetail {
+            get { return this.scheduleDetailField; }
+            set { this.scheduleDetailField = value; this.RaisePropertyChanged("ScheduleDetail"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ServiceOrder", Order=2)]
+        public ServiceOrderType[] ServiceOrder {
+            get { return this.serviceOrderField; }
+            set { this.serviceOrderField = value; this.RaisePropertyChanged("ServiceOrder"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("ServicePart", Order=3)]
+        public ServicePartType[] ServicePart {
+            get { return this.servicePartField; }
+            set { this.servicePartField = value; this.RaisePropertyChanged("ServicePart"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class AttendanceStatusType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.DateTime schedulingField;
+        
+        private DealerType dealerField;
+        
+        private AdvisorType advisorField;
+        
+        private string statusComplementField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime Scheduling {
+            get { return this.schedulingField; }
+            set { this.schedulingField = value; this.RaisePropertyChanged("Scheduling"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DealerType Dealer {
+            get { return this.dealerField; }
+            set { this.dealerField = value; this.RaisePropertyChanged("Dealer"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public AdvisorType Advisor {
+            get { return this.advisorField; }
+            set { this.advisorField = value; this.RaisePropertyChanged("Advisor"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string StatusComplement {
+            get { return this.statusComplementField; }
+            set { this.statusComplementField = value; this.RaisePropertyChanged("StatusComplement"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class ScheduleDetailType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.DateTime schedulingField;
+        
+        private DealerType dealerField;
+        
+        private AdvisorType advisorField;
+        
+        private string vinField;
+        
+        private string licensePlateField;
+        
+        private int kmField;
+        
+        private bool kmFieldSpecified;
+        
+        private System.DateTime customerCheckinField;
+        
+        private System.DateTime customerCheckoutField;
+        
+        private string advisorCommentField;
+        
+        private bool previousBudgetField;
+        
+        private bool previousBudgetFieldSpecified;
+        
+        private decimal partsTotalValueField;
+        
+        private decimal laborTotalValueField;
+        
+        private decimal serviceTotalValueField;
+        
+        private decimal thirdPartyTotalValueField;
+        
+        private bool thirdPartyTotalValueFieldSpecified;
+        
+        private decimal otherTotalValueField;
+        
+        private bool otherTotalValueFieldSpecified;
+        
+        private bool elevatorField;
+        
+        private bool elevatorFieldSpecified;
+        
+        private bool overturnField;
+        
+        private bool overturnFieldSpecified;
+        
+        private bool returnField;
+        
+        private bool returnFieldSpecified;
+        
+        private bool vehicleWorkCompletedField;
+        
+        private bool vehicleWorkCompletedFieldSpecified;
+        
+        private bool workExplainedField;
+        
+        private bool workExplainedFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public System.DateTime Scheduling {
+            get { return this.schedulingField; }
+            set { this.schedulingField = value; this.RaisePropertyChanged("Scheduling"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public DealerType Dealer {
+            get { return this.dealerField; }
+            set { this.dealerField = value; this.RaisePropertyChanged("Dealer"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public AdvisorType Advisor {
+            get { return this.advisorField; }
+            set { this.advisorField = value; this.RaisePropertyChanged("Advisor"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string Vin {
+            get { return this.vinField; }
+            set { this.vinField = value; this.RaisePropertyChanged("Vin"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string LicensePlate {
+            get { return this.licensePlateField; }
+            set { this.licensePlateField = value; this.RaisePropertyChanged("LicensePlate"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public int KM {
+            get { return this.kmField; }
+            set { this.kmField = value; this.RaisePropertyChanged("KM"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool KMSpecified {
+            get { return this.kmFieldSpecified; }
+            set { this.kmFieldSpecified = value; this.RaisePropertyChanged("KMSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public System.DateTime CustomerCheckin {
+            get { return this.customerCheckinField; }
+            set { this.customerCheckinField = value; this.RaisePropertyChanged("CustomerCheckin"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public System.DateTime CustomerCheckout {
+            get { return this.customerCheckoutField; }
+            set { this.customerCheckoutField = value; this.RaisePropertyChanged("CustomerCheckout"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public string AdvisorComment {
+            get { return this.advisorCommentField; }
+            set { this.advisorCommentField = value; this.RaisePropertyChanged("AdvisorComment"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public bool PreviousBudget {
+            get { return this.previousBudgetField; }
+            set { this.previousBudgetField = value; this.RaisePropertyChanged("PreviousBudget"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PreviousBudgetSpecified {
+            get { return this.previousBudgetFieldSpecified; }
+            set { this.previousBudgetFieldSpecified = value; this.RaisePropertyChanged("PreviousBudgetSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public decimal PartsTotalValue {
+            get { return this.partsTotalValueField; }
+            set { this.partsTotalValueField = value; this.RaisePropertyChanged("PartsTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public decimal LaborTotalValue {
+            get { return this.laborTotalValueField; }
+            set { this.laborTotalValueField = value; this.RaisePropertyChanged("LaborTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public decimal ServiceTotalValue {
+            get { return this.serviceTotalValueField; }
+            set { this.serviceTotalValueField = value; this.RaisePropertyChanged("ServiceTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public decimal ThirdPartyTotalValue {
+            get { return this.thirdPartyTotalValueField; }
+            set { this.thirdPartyTotalValueField = value; this.RaisePropertyChanged("ThirdPartyTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ThirdPartyTotalValueSpecified {
+            get { return this.thirdPartyTotalValueFieldSpecified; }
+            set { this.thirdPartyTotalValueFieldSpecified = value; this.RaisePropertyChanged("ThirdPartyTotalValueSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public decimal OtherTotalValue {
+            get { return this.otherTotalValueField; }
+            set { this.otherTotalValueField = value; this.RaisePropertyChanged("OtherTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OtherTotalValueSpecified {
+            get { return this.otherTotalValueFieldSpecified; }
+            set { this.otherTotalValueFieldSpecified = value; this.RaisePropertyChanged("OtherTotalValueSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public bool Elevator {
+            get { return this.elevatorField; }
+            set { this.elevatorField = value; this.RaisePropertyChanged("Elevator"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ElevatorSpecified {
+            get { return this.elevatorFieldSpecified; }
+            set { this.elevatorFieldSpecified = value; this.RaisePropertyChanged("ElevatorSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        public bool Overturn {
+            get { return this.overturnField; }
+            set { this.overturnField = value; this.RaisePropertyChanged("Overturn"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OverturnSpecified {
+            get { return this.overturnFieldSpecified; }
+            set { this.overturnFieldSpecified = value; this.RaisePropertyChanged("OverturnSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        public bool Return {
+            get { return this.returnField; }
+            set { this.returnField = value; this.RaisePropertyChanged("Return"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ReturnSpecified {
+            get { return this.returnFieldSpecified; }
+            set { this.returnFieldSpecified = value; this.RaisePropertyChanged("ReturnSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        public bool VehicleWorkCompleted {
+            get { return this.vehicleWorkCompletedField; }
+            set { this.vehicleWorkCompletedField = value; this.RaisePropertyChanged("VehicleWorkCompleted"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool VehicleWorkCompletedSpecified {
+            get { return this.vehicleWorkCompletedFieldSpecified; }
+            set { this.vehicleWorkCompletedFieldSpecified = value; this.RaisePropertyChanged("VehicleWorkCompletedSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        public bool WorkExplained {
+            get { return this.workExplainedField; }
+            set { this.workExplainedField = value; this.RaisePropertyChanged("WorkExplained"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool WorkExplainedSpecified {
+            get { return this.workExplainedFieldSpecified; }
+            set { this.workExplainedFieldSpecified = value; this.RaisePropertyChanged("WorkExplainedSpecified"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class ServiceOrderType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int serviceOrderNumberField;
+        
+        private ServiceOrderCategoryType serviceOrderCategoryField;
+        
+        private System.DateTime schedulingField;
+        
+        private DealerType dealerField;
+        
+        private AdvisorType advisorField;
+        
+        private System.DateTime openDateField;
+        
+        private System.DateTime closureDateField;
+        
+        private int workingMinutesField;
+        
+        private int technicianCodeField;
+        
+        private bool technicianCodeFieldSpecified;
+        
+        private string technicianNameField;
+        
+        private int groupField;
+        
+        private bool groupFieldSpecified;
+        
+        private decimal partsTotalValueField;
+        
+        private decimal laborTotalValueField;
+        
+        private decimal thirdPartyTotalValueField;
+        
+        private bool thirdPartyTotalValueFieldSpecified;
+        
+        private decimal otherTotalValueField;
+        
+        private bool otherTotalValueFieldSpecified;
+        
+        private decimal totalValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int ServiceOrderNumber {
+            get { return this.serviceOrderNumberField; }
+            set { this.serviceOrderNumberField = value; this.RaisePropertyChanged("ServiceOrderNumber"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ServiceOrderCategoryType ServiceOrderCategory {
+            get { return this.serviceOrderCategoryField; }
+            set { this.serviceOrderCategoryField = value; this.RaisePropertyChanged("ServiceOrderCategory"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public System.DateTime Scheduling {
+            get { return this.schedulingField; }
+            set { this.schedulingField = value; this.RaisePropertyChanged("Scheduling"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public DealerType Dealer {
+            get { return this.dealerField; }
+            set { this.dealerField = value; this.RaisePropertyChanged("Dealer"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public AdvisorType Advisor {
+            get { return this.advisorField; }
+            set { this.advisorField = value; this.RaisePropertyChanged("Advisor"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public System.DateTime OpenDate {
+            get { return this.openDateField; }
+            set { this.openDateField = value; this.RaisePropertyChanged("OpenDate"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public System.DateTime ClosureDate {
+            get { return this.closureDateField; }
+            set { this.closureDateField = value; this.RaisePropertyChanged("ClosureDate"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        public int WorkingMinutes {
+            get { return this.workingMinutesField; }
+            set { this.workingMinutesField = value; this.RaisePropertyChanged("WorkingMinutes"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        public int TechnicianCode {
+            get { return this.technicianCodeField; }
+            set { this.technicianCodeField = value; this.RaisePropertyChanged("TechnicianCode"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool TechnicianCodeSpecified {
+            get { return this.technicianCodeFieldSpecified; }
+            set { this.technicianCodeFieldSpecified = value; this.RaisePropertyChanged("TechnicianCodeSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        public string TechnicianName {
+            get { return this.technicianNameField; }
+            set { this.technicianNameField = value; this.RaisePropertyChanged("TechnicianName"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        public int Group {
+            get { return this.groupField; }
+            set { this.groupField = value; this.RaisePropertyChanged("Group"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GroupSpecified {
+            get { return this.groupFieldSpecified; }
+            set { this.groupFieldSpecified = value; this.RaisePropertyChanged("GroupSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        public decimal PartsTotalValue {
+            get { return this.partsTotalValueField; }
+            set { this.partsTotalValueField = value; this.RaisePropertyChanged("PartsTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        public decimal LaborTotalValue {
+            get { return this.laborTotalValueField; }
+            set { this.laborTotalValueField = value; this.RaisePropertyChanged("LaborTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=13)]
+        public decimal ThirdPartyTotalValue {
+            get { return this.thirdPartyTotalValueField; }
+            set { this.thirdPartyTotalValueField = value; this.RaisePropertyChanged("ThirdPartyTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ThirdPartyTotalValueSpecified {
+            get { return this.thirdPartyTotalValueFieldSpecified; }
+            set { this.thirdPartyTotalValueFieldSpecified = value; this.RaisePropertyChanged("ThirdPartyTotalValueSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=14)]
+        public decimal OtherTotalValue {
+            get { return this.otherTotalValueField; }
+            set { this.otherTotalValueField = value; this.RaisePropertyChanged("OtherTotalValue"); }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OtherTotalValueSpecified {
+            get { return this.otherTotalValueFieldSpecified; }
+            set { this.otherTotalValueFieldSpecified = value; this.RaisePropertyChanged("OtherTotalValueSpecified"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        public decimal TotalValue {
+            get { return this.totalValueField; }
+            set { this.totalValueField = value; this.RaisePropertyChanged("TotalValue"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class ServicePartType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int serviceOrderNumberField;
+        
+        private System.DateTime schedulingField;
+        
+        private DealerType dealerField;
+        
+        private AdvisorType advisorField;
+        
+        private string partsCodeField;
+        
+        private short usedQuantityField;
+        
+        private decimal partsValueField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int ServiceOrderNumber {
+            get { return this.serviceOrderNumberField; }
+            set { this.serviceOrderNumberField = value; this.RaisePropertyChanged("ServiceOrderNumber"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public System.DateTime Scheduling {
+            get { return this.schedulingField; }
+            set { this.schedulingField = value; this.RaisePropertyChanged("Scheduling"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public DealerType Dealer {
+            get { return this.dealerField; }
+            set { this.dealerField = value; this.RaisePropertyChanged("Dealer"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public AdvisorType Advisor {
+            get { return this.advisorField; }
+            set { this.advisorField = value; this.RaisePropertyChanged("Advisor"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public string PartsCode {
+            get { return this.partsCodeField; }
+            set { this.partsCodeField = value; this.RaisePropertyChanged("PartsCode"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public short UsedQuantity {
+            get { return this.usedQuantityField; }
+            set { this.usedQuantityField = value; this.RaisePropertyChanged("UsedQuantity"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        public decimal PartsValue {
+            get { return this.partsValueField; }
+            set { this.partsValueField = value; this.RaisePropertyChanged("PartsValue"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class AdvisorType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int codeField;
+        
+        private string nameField;
+        
+        private string nationalIDField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Code {
+            get { return this.codeField; }
+            set { this.codeField = value; this.RaisePropertyChanged("Code"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get { return this.nameField; }
+            set { this.nameField = value; this.RaisePropertyChanged("Name"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string NationalID {
+            get { return this.nationalIDField; }
+            set { this.nationalIDField = value; this.RaisePropertyChanged("NationalID"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class DealerType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int codeField;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int Code {
+            get { return this.codeField; }
+            set { this.codeField = value; this.RaisePropertyChanged("Code"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Name {
+            get { return this.nameField; }
+            set { this.nameField = value; this.RaisePropertyChanged("Name"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class ServiceType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string codeField;
+        
+        private string descriptionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string Code {
+            get { return this.codeField; }
+            set { this.codeField = value; this.RaisePropertyChanged("Code"); }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string Description {
+            get { return this.descriptionField; }
+            set { this.descriptionField = value; this.RaisePropertyChanged("Description"); }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class RecallType : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public partial class AddressType : object {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public enum PhoneCategoryType {
+        
+        Home,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public enum SchedulingStatusType {
+        
+        Scheduled,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public enum SchedulingCategoryType {
+        
+        Regular,
+        
+        Cancel,
+        
+        Delivery,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.17929")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:lanromex/Consumer/ServiceSchedule/v1.0")]
+    public enum ServiceOrderCategoryType {
+        
+        MechanicalServices,
+        
+        Accessories,
+        
+        Bodyshop,
+        
+        Warranty,
+        
+        Internal,
+    }
+}

@@ -1,0 +1,48 @@
+namespace JalneFen {
+    
+    /// <summary>
+    /// The call of ConsumerServiceScheduleClient.RetrieveSchedule, for the clients of the other
+    /// service references: logs the request XML (appending unless sobreescreve), calls the
+    /// operation, sets retorno to "OK" and logs the reply; on an exception sets retorno to its
+    /// message, logs it and returns an empty reply.
+    /// </summary>
+    internal static class ChamadaServico {
+        
+        internal static TResponse Chama<TRequest, TResponse>(string operacao, TRequest request, System.Func<TRequest, TResponse> chamada, string arquivoLog, bool sobreescreve, ref string retorno)
+                where TResponse : new() {
+            Grava(arquivoLog, !sobreescreve, "= " + operacao + " - XML de Envio ============================", request);
+            try {
+                TResponse retVal = chamada(request);
+                retorno = "OK";
+                Grava(arquivoLog, true, "= " + operacao + " - XML de Retorno ==========================", retVal);
+                return retVal;
+            }
+            catch (System.Exception ex) {
+                retorno = ex.Message;
+                if (arquivoLog.Length>0) {
+                    System.IO.StreamWriter log= 
+                        new System.IO.StreamWriter(arquivoLog,true);
+                    log.WriteLine("= " + operacao + " - Erro de Retorno ==========================");
+                    log.WriteLine("Exception {0}.", ex);
+                    log.WriteLine("");
+                    log.Close();
+                }
+                return new TResponse();
+            }
+        }
+        
+        private static void Grava(string arquivoLog, bool acrescenta, string titulo, object mensagem) {
+            if (arquivoLog.Length>0) {
+                System.IO.StreamWriter log= 
+                    new System.IO.StreamWriter(arquivoLog,acrescenta);
+                log.WriteLine(titulo);
+                System.Xml.Serialization.XmlSerializer xsLog=
+                    new System.Xml.Serialization.XmlSerializer(mensagem.GetType());
+                xsLog.Serialize(log, mensagem);
+                log.WriteLine("");
+                log.WriteLine("");
+                log.Close();
+            }
+        }
+    }
+}
