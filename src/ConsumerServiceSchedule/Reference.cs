@@ -800,7 +800,7 @@ namespace ConsumerServiceSchedule {
             RetrieveScheduleRequest inValue = new RetrieveScheduleRequest();
             inValue.RetrieveSchedule = RetrieveSchedule1;
             inValue.LanromexDealerIdentity = sitecode;
-            RetrieveScheduleResponse retVal;
+            RetrieveScheduleResponse retVal = null;
             if (arquivoLog.Length>0) {
                 System.IO.StreamWriter log= 
                     new System.IO.StreamWriter(arquivoLog,! sobreescreve);
@@ -816,18 +816,20 @@ namespace ConsumerServiceSchedule {
                 retVal = ((IConsumerServiceSchedule)(this)).RetrieveSchedule(inValue);
                 retorno = "OK";
                 if (arquivoLog.Length>0) {
-                    System.IO.StreamWriter log= 
-                        new System.IO.StreamWriter(arquivoLog,true);
-                    log.WriteLine("= RetrieveSchedule - XML de Retorno ==========================");
-                    System.Xml.Serialization.XmlSerializer xsRetorno=
-                        new System.Xml.Serialization.XmlSerializer(retVal.GetType());
-                    xsRetorno.Serialize(log, retVal);
-                    log.WriteLine("");
-                    log.WriteLine("");
-                    log.Close();
+                    using (System.IO.StreamWriter log= 
+                        new System.IO.StreamWriter(arquivoLog,true)) {
+                        log.WriteLine("= RetrieveSchedule - XML de Retorno ==========================");
+                        System.Xml.Serialization.XmlSerializer xsRetorno=
+                            new System.Xml.Serialization.XmlSerializer(retVal.GetType());
+                        xsRetorno.Serialize(log, retVal);
+                        log.WriteLine("");
+                        log.WriteLine("");
+                    }
                 }
             }
             catch (System.Exception ex) {
+                // The call succeeded and only writing its reply to the log failed.
+                if (retVal != null) { return retVal.RetrieveScheduleResponse1; }
                 retVal = new ConsumerServiceSchedule.RetrieveScheduleResponse();
                 retorno = ex.Message;
                 if (arquivoLog.Length>0) {
@@ -847,9 +849,10 @@ namespace ConsumerServiceSchedule {
             return base.Channel.RetrieveScheduleAsync(request);
         }
         
-        public System.Threading.Tasks.Task<RetrieveScheduleResponse> RetrieveScheduleAsync(RetrieveScheduleRequestType RetrieveSchedule) {
+        public System.Threading.Tasks.Task<RetrieveScheduleResponse> RetrieveScheduleAsync(LanromexDealerIdentity sitecode, RetrieveScheduleRequestType RetrieveSchedule) {
             RetrieveScheduleRequest inValue = new RetrieveScheduleRequest();
             inValue.RetrieveSchedule = RetrieveSchedule;
+            inValue.LanromexDealerIdentity = sitecode;
             return ((IConsumerServiceSchedule)(this)).RetrieveScheduleAsync(inValue);
         }
         
@@ -867,7 +870,7 @@ namespace ConsumerServiceSchedule {
             ReportVehicleAssistanceRequest inValue = new ReportVehicleAssistanceRequest();
             inValue.ReportVehicleAssistance = ReportVehicleAssistance1;
             inValue.LanromexDealerIdentity = sitecode;
-            ReportVehicleAssistanceResponse retVal;
+            ReportVehicleAssistanceResponse retVal = null;
             if (arquivoLog.Length>0) {
                 System.IO.StreamWriter log= 
                     new System.IO.StreamWriter(arquivoLog,! sobreescreve);
@@ -883,19 +886,21 @@ namespace ConsumerServiceSchedule {
                 retVal = ((IConsumerServiceSchedule)(this)).ReportVehicleAssistance(inValue);
                 retorno = "OK";
                 if (arquivoLog.Length>0) {
-                    System.IO.StreamWriter log= 
-                        new System.IO.StreamWriter(arquivoLog,true);
-                    log.WriteLine("= ReportVehicleAssistance - XML de Retorno ===================");
-                    System.Xml.Serialization.XmlSerializer xsRetorno=
-                        new System.Xml.Serialization.XmlSerializer(retVal.GetType());
-                    xsRetorno.Serialize(log, retVal);
-                    log.WriteLine("");
-                    log.WriteLine("");
-                    log.Close();
+                    using (System.IO.StreamWriter log= 
+                        new System.IO.StreamWriter(arquivoLog,true)) {
+                        log.WriteLine("= ReportVehicleAssistance - XML de Retorno ===================");
+                        System.Xml.Serialization.XmlSerializer xsRetorno=
+                            new System.Xml.Serialization.XmlSerializer(retVal.GetType());
+                        xsRetorno.Serialize(log, retVal);
+                        log.WriteLine("");
+                        log.WriteLine("");
+                    }
                 }
                 return retVal.ReportVehicleAssistanceResponse1;
             }
             catch (System.Exception ex) {
+                // The call succeeded and only writing its reply to the log failed.
+                if (retVal != null) { return retVal.ReportVehicleAssistanceResponse1; }
                 retVal = new ConsumerServiceSchedule.ReportVehicleAssistanceResponse();
                 retorno = ex.Message;
                 if (arquivoLog.Length>0) {
@@ -917,9 +922,10 @@ namespace ConsumerServiceSchedule {
             return base.Channel.ReportVehicleAssistanceAsync(request);
         }
         
-        public System.Threading.Tasks.Task<ReportVehicleAssistanceResponse> ReportVehicleAssistanceAsync(ReportVehicleAssistanceRequestType ReportVehicleAssistance) {
+        public System.Threading.Tasks.Task<ReportVehicleAssistanceResponse> ReportVehicleAssistanceAsync(LanromexDealerIdentity sitecode, ReportVehicleAssistanceRequestType ReportVehicleAssistance) {
             ReportVehicleAssistanceRequest inValue = new ReportVehicleAssistanceRequest();
             inValue.ReportVehicleAssistance = ReportVehicleAssistance;
+            inValue.LanromexDealerIdentity = sitecode;
             return ((IConsumerServiceSchedule)(this)).ReportVehicleAssistanceAsync(inValue);
         }
     }

@@ -392,6 +392,7 @@ namespace JalneFen
             // The service reply comes back only through the ref header string, which is returned
             // as is.
             api.ReportVehicleAssistance(Cliente, Assist, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             return _customHeaderString;
         }
@@ -460,6 +461,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             ConsumerServiceSchedule.ScheduleType[] colAgenda = api.RetrieveSchedule(Cliente, Agenda, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             // Row 0 is always the header string. A null result yields only that row.
             if (colAgenda != null)
@@ -561,6 +563,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             QueryLeadService.LeadType[] colProspeccao = api.QueryLeadOperation(Concessionarias, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colProspeccao != null)
             {
@@ -700,6 +703,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             QueryCVVGService.CVVGType[] colVeiculo = api.QueryCVVGByDateOperation(data, Concessionarias, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -764,6 +768,7 @@ namespace JalneFen
 
             String _customHeaderString = "";
             QueryCVVGService.CVVGType[] colVeiculo = api.QueryCVVGOperation(Concessionarias, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             // Row 0 is always the header string. A null result returns only that row.
             if (colVeiculo == null) { return new string[] { _customHeaderString }; }
@@ -822,6 +827,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             CancelPurchaseOrderService.PurchaseOrderProcessingResultType[] colVeiculo = api.CancelPurchaseOrderOperation(PedidosCancelamento, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -879,6 +885,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             ReserveVehicleService.VehicleProcessingResultType[] colVeiculo = api.ReserveVehicleOperation(ReservasVeiculo, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -936,6 +943,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             BlockVehicleService.VehicleProcessingResultType[] colVeiculo = api.BlockVehicleOperation(BloqueioVeiculos, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -990,6 +998,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             UnlockVehicleService.VehicleProcessingResultType[] colVeiculo = api.UnlockVehicleOperation(DesbloqueioVeiculos, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -1044,6 +1053,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             ReceiveVehicleService.VehicleProcessingResultType[] colVeiculo = api.ReceiveVehicleOperation(RecebimentoVeiculos, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -1311,6 +1321,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             ShareActivitiesService.OpportunityProcessingResultType[] colVeiculo = api.ShareActivitiesOperation(Atividades, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -1640,6 +1651,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             SaleVehicleService.PurchaseOrderProcessingResultType[] colVeiculo = api.SaleVehicleOperation(VendasVeiculo, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -1754,6 +1766,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             QueryStockService.VehicleType[] colVeiculo = api.QueryStockOperationByDealer(Concessionarias, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -1818,6 +1831,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             QueryStockService.VehicleType[] colVeiculo = api.QueryStockOperation(Concessionarias, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             if (colVeiculo != null)
             {
@@ -1878,6 +1892,7 @@ namespace JalneFen
             String _customHeaderString = "";
             ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
             DeliveryCustomerService.ServiceMessage resultado = api.SetDateDeliveryCustomer(Assist, arquivoLog, sobreescreveLog, ref _customHeaderString);
+            api.Close();
 
             // Only when the header is "OK" is it replaced with "code|message" from the result.
             // Otherwise the header text is returned unchanged.
@@ -1929,6 +1944,8 @@ namespace JalneFen
                     retorno = retorno + c.Subject + "§";
             }
 
+            RepoLocal.Close();
+            RepoRemoto.Close();
             return retorno;
         }
         

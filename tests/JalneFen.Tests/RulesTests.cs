@@ -2,6 +2,9 @@ using System;
 using System.Configuration;
 using System.IO;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -131,6 +134,39 @@ namespace JalneFen.Tests
             Assert.Single(valdeRel.BuscaAgenda("S1|503|R|2026-12-21 00:00|2026-12-22 00:00"));
             Assert.Single(valdeRel.BuscaAgenda("S1|503|C|2026-12-01 00:00|2026-12-31 00:00"));
             Assert.Single(valdeRel.BuscaAgenda("S1|503|D|2026-12-01 00:00|2026-12-31 00:00"));
+        }
+
+        // Records whether each request leaving the client carries the LanromexDealerIdentity header.
+        sealed class IdentityHeaders : IClientMessageInspector, IEndpointBehavior
+        {
+            public readonly System.Collections.Generic.List<bool> Sent = new System.Collections.Generic.List<bool>();
+
+            public object BeforeSendRequest(ref Message request, IClientChannel channel)
+            {
+                Sent.Add(request.Headers.FindHeader("LanromexDealerIdentity", "urn:lanromex/star/security/v1.0") >= 0);
+                return null;
+            }
+
+            public void AfterReceiveReply(ref Message reply, object correlationState) { }
+            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection parameters) { }
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime runtime) { runtime.MessageInspectors.Add(this); }
+            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher dispatcher) { }
+            public void Validate(ServiceEndpoint endpoint) { }
+        }
+
+        [Fact]
+        public void Schedule_client_sends_the_dealer_identity_on_the_async_operations_too()
+        {
+            var api = new ConsumerServiceSchedule.ConsumerServiceScheduleClient();
+            var headers = new IdentityHeaders();
+            api.Endpoint.EndpointBehaviors.Add(headers);
+            var dealer = new ConsumerServiceSchedule.LanromexDealerIdentity { SiteCode = "S1" };
+            var retrieve = new ConsumerServiceSchedule.RetrieveScheduleRequestType { Dealer = new ConsumerServiceSchedule.DealerType { Code = 505 } };
+            // Mono's client fails to read the replies of the Task operations; the requests are sent all the same.
+            Record.Exception(() => api.RetrieveScheduleAsync(dealer, retrieve).Wait());
+            Record.Exception(() => api.ReportVehicleAssistanceAsync(dealer, new ConsumerServiceSchedule.ReportVehicleAssistanceRequestType()).Wait());
+            api.Abort();
+            Assert.Equal(new[] { true, true }, headers.Sent);
         }
 
         [Fact]
