@@ -432,13 +432,9 @@ namespace JalneFen
                     Agenda.SchedulingCategory = ConsumerServiceSchedule.SchedulingCategoryType.Delivery;
                 }
 
-                // These initial values are always overwritten on the next lines; a bad date in
-                // field 3 or 4 throws.
-                DateTime datade = DateTime.Now;
-                DateTime dataate = DateTime.Now;
-
-                datade = Convert.ToDateTime(parametros[3]);
-                dataate = Convert.ToDateTime(parametros[4]);
+                // A bad date in field 3 or 4 throws.
+                DateTime datade = Convert.ToDateTime(parametros[3]);
+                DateTime dataate = Convert.ToDateTime(parametros[4]);
 
                 Agenda.SchedulingFromSpecified = true;
                 Agenda.SchedulingFrom = datade;
@@ -452,7 +448,7 @@ namespace JalneFen
                 Agenda.SchedulingCategorySpecified = false;
                 Agenda.SchedulingFromSpecified = false;
                 Agenda.SchedulingFrom = new DateTime(2000, 1, 1);
-                Agenda.SchedulingToSpecified = false; ;
+                Agenda.SchedulingToSpecified = false;
                 Agenda.SchedulingTo = new DateTime(2100, 1, 1);
             }
 
