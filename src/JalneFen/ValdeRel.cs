@@ -292,7 +292,7 @@ namespace JalneFen
             Schedule.ScheduleDetail[0].KM = StrToIntDef(parametros[10], 0);
             Schedule.ScheduleDetail[0].KMSpecified = true;
             Schedule.ScheduleDetail[0].LaborTotalValue = Convert.ToDecimal(parametros[13]);
-            Schedule.ScheduleDetail[0].OtherTotalValue = Convert.ToDecimal(0.00);
+            Schedule.ScheduleDetail[0].OtherTotalValue = 0m;
             Schedule.ScheduleDetail[0].OtherTotalValueSpecified = false;
             Schedule.ScheduleDetail[0].Overturn = false;
             Schedule.ScheduleDetail[0].OverturnSpecified = false;
@@ -305,7 +305,7 @@ namespace JalneFen
             Schedule.ScheduleDetail[0].ReturnSpecified = false;
             Schedule.ScheduleDetail[0].Scheduling = Convert.ToDateTime(parametros[1]);
             Schedule.ScheduleDetail[0].ServiceTotalValue = Convert.ToDecimal(parametros[14]);
-            Schedule.ScheduleDetail[0].ThirdPartyTotalValue = Convert.ToDecimal(0.00);
+            Schedule.ScheduleDetail[0].ThirdPartyTotalValue = 0m;
             Schedule.ScheduleDetail[0].ThirdPartyTotalValueSpecified = false;
             Schedule.ScheduleDetail[0].VehicleWorkCompleted = false;
             Schedule.ScheduleDetail[0].VehicleWorkCompletedSpecified = false;
@@ -323,7 +323,7 @@ namespace JalneFen
             Schedule.ServiceOrder[0].GroupSpecified = false;
             Schedule.ServiceOrder[0].LaborTotalValue = Convert.ToDecimal(parametros[22]);
             Schedule.ServiceOrder[0].OpenDate = Convert.ToDateTime(parametros[17]);
-            Schedule.ServiceOrder[0].OtherTotalValue = Convert.ToDecimal(0.00);
+            Schedule.ServiceOrder[0].OtherTotalValue = 0m;
             Schedule.ServiceOrder[0].OtherTotalValueSpecified = false;
             Schedule.ServiceOrder[0].PartsTotalValue = Convert.ToDecimal(parametros[21]);
             Schedule.ServiceOrder[0].Scheduling = Convert.ToDateTime(parametros[1]);
@@ -342,7 +342,7 @@ namespace JalneFen
             Schedule.ServiceOrder[0].TechnicianCode = 0;
             Schedule.ServiceOrder[0].TechnicianCodeSpecified = false;
             Schedule.ServiceOrder[0].TechnicianName = "";
-            Schedule.ServiceOrder[0].ThirdPartyTotalValue = Convert.ToDecimal(0.00);
+            Schedule.ServiceOrder[0].ThirdPartyTotalValue = 0m;
             Schedule.ServiceOrder[0].ThirdPartyTotalValueSpecified = false;
             Schedule.ServiceOrder[0].TotalValue = Convert.ToDecimal(parametros[23]);
             Schedule.ServiceOrder[0].WorkingMinutes = StrToIntDef(parametros[20], 0);
